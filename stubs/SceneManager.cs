@@ -1,0 +1,10 @@
+// A plain stand-in for Unity's scene manager.
+namespace UnityEngine.SceneManagement;
+
+public static class SceneManager
+{
+    public static void LoadScene(int sceneBuildIndex)
+    {
+        Debug.Log("Scene " + sceneBuildIndex);
+    }
+}
